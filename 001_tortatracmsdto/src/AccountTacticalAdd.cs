@@ -1,0 +1,36 @@
+/*
+ * Creates a tactical account from the name in the request body on a POST-only route, and returns a
+ * response with no fields of its own.
+ */
+using System.Runtime.Serialization;
+using ServiceStack.ServiceHost;
+using CMSWebServices;
+namespace tortatra.cms.dto
+{
+    /// <summary>
+    /// Add a new tactical account
+    /// </summary>
+    [DataContract]
+    [Route ("/account/tactical/add", "POST")]
+    [Api ("Adds a new tactical account.")]
+    public class AccountTacticalAdd : WebServiceRequestSecure
+    {
+        [ApiMember (Name = "TacticalAccount", Description = "Account callsign", ParameterType = "body", DataType = "string", IsRequired = true)]
+        [DataMember (Order = 1)]
+        public string TacticalAccount { get; set; }
+
+        public AccountTacticalAdd ()
+        {
+        }
+    }
+
+    /// <summary>
+    /// Unlike the other response types here, it carries no DataContract attribute.
+    /// </summary>
+    public class AccountTacticalAddResponse : WebServiceResponse
+    {
+        public AccountTacticalAddResponse ()
+        {
+        }
+    }
+}
