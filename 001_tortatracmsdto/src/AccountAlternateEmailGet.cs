@@ -3,8 +3,7 @@
  * and the response returns the address as a single string.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

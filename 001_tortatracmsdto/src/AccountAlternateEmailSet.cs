@@ -4,8 +4,7 @@
  * from the base response type.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

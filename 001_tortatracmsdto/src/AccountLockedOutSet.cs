@@ -4,8 +4,7 @@
  * in their Order, so adding a property also needs that attribute.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

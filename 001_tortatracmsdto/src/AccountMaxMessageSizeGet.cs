@@ -3,8 +3,7 @@
  * and the response returns the limit as an int.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

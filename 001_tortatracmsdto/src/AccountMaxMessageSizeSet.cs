@@ -3,8 +3,7 @@
  * presets the size, so a caller may send only the callsign. The response adds no fields.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

@@ -5,8 +5,7 @@
  */
 using System.Runtime.Serialization;
 using System;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

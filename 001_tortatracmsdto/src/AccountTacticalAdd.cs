@@ -3,8 +3,7 @@
  * response with no fields of its own.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     /// <summary>

@@ -3,8 +3,7 @@
  * name, and the response adds no fields.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     /// <summary>

@@ -4,8 +4,7 @@
  * service code, so a minimal request needs only the required fields. The response adds no fields.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

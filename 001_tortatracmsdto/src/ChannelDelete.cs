@@ -3,8 +3,7 @@
  * on two routes that accept any verb. The response adds no fields of its own.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

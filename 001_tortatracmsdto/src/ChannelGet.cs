@@ -7,8 +7,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using ServiceStack.ServiceHost;
-using CMSWebServices;
+using ServiceStack;
 namespace tortatra.cms.dto
 {
     [DataContract]

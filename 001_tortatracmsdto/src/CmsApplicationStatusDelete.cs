@@ -5,7 +5,7 @@
  */
 using System.Linq;
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -3,7 +3,7 @@
  * and the /get route both bind to this type.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

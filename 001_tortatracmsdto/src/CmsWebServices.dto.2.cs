@@ -8,7 +8,7 @@
  * lists, the PUBLIC service code, UTC timestamps or the current month.
  */
 namespace tortatra.cms.dto {
-	using ServiceStack.ServiceHost;
+	using ServiceStack;
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.Serialization;

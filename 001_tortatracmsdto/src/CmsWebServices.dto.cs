@@ -3,7 +3,7 @@ namespace tortatra.cms.dto
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.Serialization;
-	using ServiceStack.ServiceHost;
+	using ServiceStack;
 	
 	[DataContract]
 	public class WebServiceResponse

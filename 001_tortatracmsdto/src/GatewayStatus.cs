@@ -9,7 +9,7 @@
 using System;
 using System.Runtime.Serialization;
 
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

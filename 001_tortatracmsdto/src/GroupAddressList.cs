@@ -2,7 +2,7 @@
  * Parameterless request on /groupAddress/list that asks for every group address record at once.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

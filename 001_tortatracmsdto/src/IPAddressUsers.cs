@@ -3,7 +3,7 @@
  * used that address to reach the systems.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -8,7 +8,7 @@
  */
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -10,7 +10,7 @@
 using System;
 using System.Runtime.Serialization;
 
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

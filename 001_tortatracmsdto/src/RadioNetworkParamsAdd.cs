@@ -4,7 +4,7 @@
  * same handler. The API description says an existing value for the same parameter is replaced.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -12,7 +12,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto {
     //

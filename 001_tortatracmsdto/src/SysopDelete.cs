@@ -3,7 +3,7 @@
  * callsign is documented as a query parameter only.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -3,7 +3,7 @@
  * callsign may come from either the query string or the body.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -2,7 +2,7 @@
  * Parameterless request for every sysop record, documented as limited to once per 30 minutes.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -4,7 +4,7 @@
  */
 using System.Runtime.Serialization;
 
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -2,7 +2,7 @@
  * Request, sent in the body, that adds or updates one whitelist entry for an account callsign.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

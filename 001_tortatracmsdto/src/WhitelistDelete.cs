@@ -3,7 +3,7 @@
  * body parameters, and no allow flag is sent because the pair alone names the entry.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

@@ -3,7 +3,7 @@
  * /whitelist/get and /whitelist/list bind to this same type.
  */
 using System.Runtime.Serialization;
-using ServiceStack.ServiceHost;
+using ServiceStack;
 
 namespace tortatra.cms.dto
 {

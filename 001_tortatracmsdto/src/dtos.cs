@@ -2,7 +2,7 @@
  * Holds values shared across the service contracts: the user and gateway enums used in requests
  * and responses, and a size limit kept as a constant.
  */
-using ServiceStack.ServiceHost;
+using ServiceStack;
 using System.Runtime.Serialization;
 
 namespace tortatra.cms.dto {
