@@ -231,12 +231,12 @@ namespace tortatra.cms.dto {
 
 		/// <summary>
 		/// If the request is built through this constructor, it covers six hours of history, the
-		/// Packet member of GatewayOperatingMode and the "PUBLIC" service code. IncludeUnauthorized
+		/// AnyAll member of GatewayOperatingMode and the "PUBLIC" service code. IncludeUnauthorized
 		/// is not set here and so stays false. Caller-supplied values replace these defaults.
 		/// </summary>
 		public SysopChannelsList() {
 			this.HistoryHours = 6;
-			this.OperatingMode = GatewayOperatingMode.Packet;
+			this.OperatingMode = GatewayOperatingMode.AnyAll;
 			this.ServiceCodes = "PUBLIC";
 		}
 
@@ -248,7 +248,7 @@ namespace tortatra.cms.dto {
 		public int HistoryHours { get; set; }
 
 		/// <summary>
-		/// One of Packet, Pactor, Winmor, RobustPacket or AnyAll. Default is Packet.
+		/// One of Packet, Pactor, Winmor, RobustPacket or AnyAll. Default is AnyAll.
 		/// </summary>
 		[ApiMemberAttribute(Name = "Mode", Description = "One of Packet, Pactor, Winmor, RobustPacket, or AnyAll (default: AnyAll)", ParameterType = "query,body", DataType = "GatewayOperatingMode", IsRequired = false)]
 		[DataMember(Order = 2)]

@@ -40,14 +40,14 @@ namespace tortatra.cms.dto
         public GatewayOperatingMode Mode { get; set; }
 
         /// <summary>
-        /// A new request starts with 6 hours, Packet mode and the PUBLIC code, and any parameter
+        /// A new request starts with 6 hours, AnyAll mode and the PUBLIC code, and any parameter
         /// the caller supplies replaces the matching default.
         /// </summary>
         public GatewayStatus() :
             base()
         {
             HistoryHours = 6;
-            Mode = GatewayOperatingMode.Packet;
+            Mode = GatewayOperatingMode.AnyAll;
             ServiceCodes = "PUBLIC";
         }
     }

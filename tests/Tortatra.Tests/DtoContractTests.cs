@@ -76,6 +76,7 @@ public class DtoContractTests
         response.SysopList.Add(new SysopRecord { Timestamp = When, Callsign = "AB1CD", Email = "a@b.c" });
         var sysop = Assert.Single(RoundTrip(response).SysopList);
         Assert.Equal((When, "AB1CD", "a@b.c"), (sysop.Timestamp, sysop.Callsign, sysop.Email));
+        Assert.Equal(GatewayOperatingMode.AnyAll, RoundTrip(new SysopChannelsList()).OperatingMode);
     }
 
     [Fact]
@@ -139,7 +140,7 @@ public class DtoContractTests
         AssertRoutes<GatewayStats>("/gateway/stats", "/gatewayStats");
 
         var status = RoundTrip(new GatewayStatus());
-        Assert.Equal((6, GatewayOperatingMode.Packet, "PUBLIC"), (status.HistoryHours, status.Mode, status.ServiceCodes));
+        Assert.Equal((6, GatewayOperatingMode.AnyAll, "PUBLIC"), (status.HistoryHours, status.Mode, status.ServiceCodes));
         var listing = RoundTrip(new GatewayListing { ListingType = GatewayListingType.Winmor });
         Assert.Equal(("PUBLIC", 6, GatewayListingType.Winmor), (listing.ServiceCodes, listing.HistoryHours, listing.ListingType));
         Assert.Equal(DateTime.UtcNow.ToString("yyyyMM"), RoundTrip(new GatewayStats { Callsign = "AB1CD" }).Period);
