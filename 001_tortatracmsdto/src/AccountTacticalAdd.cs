@@ -23,9 +23,7 @@ namespace tortatra.cms.dto
         }
     }
 
-    /// <summary>
-    /// Unlike the other response types here, it carries no DataContract attribute.
-    /// </summary>
+    [DataContract]
     public class AccountTacticalAddResponse : WebServiceResponse
     {
         public AccountTacticalAddResponse ()

@@ -23,9 +23,7 @@ namespace tortatra.cms.dto
         }
     }
 
-    /// <summary>
-    /// Like AccountTacticalAddResponse, it lacks a DataContract attribute.
-    /// </summary>
+    [DataContract]
     public class AccountTacticalRemoveResponse : WebServiceResponse
     {
         public AccountTacticalRemoveResponse ()

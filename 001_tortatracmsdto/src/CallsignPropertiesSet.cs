@@ -60,6 +60,7 @@ namespace tortatra.cms.dto
         }
     }
 
+    [DataContract]
     public class CallsignPropertiesSetResponse : WebServiceResponse
     {
         public CallsignPropertiesSetResponse ()

@@ -818,7 +818,7 @@ namespace tortatra.cms.dto {
 		/// </summary>
 		[DataMember(Order = 17)]
 		public int HfBytesReveived { get; set; }
-		[DataMember(Order = 17)]
+		[DataMember(Order = 18)]
 		public int HfBytesSent { get; set; }
 	}
 }

@@ -126,6 +126,7 @@ namespace tortatra.cms.dto
         }
     }
 
+    [DataContract]
     public class ProgramVersionsLatestResponse : WebServiceResponse
     {
         /// <summary>

@@ -29,6 +29,7 @@ namespace tortatra.cms.dto
         public string MessageId { get; set; }
     }
 
+    [DataContract]
     public class MessageGetResponse : WebServiceResponse
     {
         [DataMember(Order = 1)]
@@ -53,6 +54,7 @@ namespace tortatra.cms.dto
         public string MessageId { get; set; }
     }
 
+    [DataContract]
     public class MessageDeleteResponse : WebServiceResponse
     {
     }
@@ -67,6 +69,7 @@ namespace tortatra.cms.dto
         public string AccountName { get; set; }
     }
 
+    [DataContract]
     public class MessageListResponse : WebServiceResponse
     {
         [DataMember(Order=1)]
@@ -119,6 +122,7 @@ namespace tortatra.cms.dto
     /// Exists reports whether the given MessageId was found. The request carries no account or
     /// callsign field.
     /// </summary>
+    [DataContract]
     public class MessageExistsResponse : WebServiceResponse
     {
         [DataMember(Order = 1)]

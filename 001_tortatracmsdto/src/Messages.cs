@@ -34,6 +34,7 @@ namespace tortatra.cms.dto
         public string Message { get; set; }
     }
 
+    [DataContract]
     public class MessageSendResponse : WebServiceResponse
     {
         [DataMember(Order = 1)]
@@ -136,6 +137,7 @@ namespace tortatra.cms.dto
         public string Body { get; set; }
     }
 
+    [DataContract]
     public class MessageSendSimpleResponse : WebServiceResponse
     {
         [DataMember(Order = 1)]

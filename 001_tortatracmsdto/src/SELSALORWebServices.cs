@@ -88,9 +88,7 @@ namespace tortatra.cms.dto {
     public class HybridStationList : WebServiceRequest{
     }
 
-    /// <summary>
-    /// Unlike the neighbouring response classes, this one carries no DataContract attribute.
-    /// </summary>
+    [DataContract]
     public class HybridStationListResponse : WebServiceResponse {
         [DataMember(Order = 1)]
         public List<HybirdRecord> HybirdList { get; set; }

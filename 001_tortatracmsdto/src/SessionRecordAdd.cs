@@ -49,7 +49,7 @@ namespace tortatra.cms.dto
         [DataMember(Order = 11)]
         public int Degrees { get; set; }
 
-        [DataMember(Order = 1)]
+        [DataMember(Order = 18)]
         public string LastCommand { get; set; }
 
         [DataMember(Order = 12)]

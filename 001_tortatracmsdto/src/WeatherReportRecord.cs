@@ -21,10 +21,10 @@ namespace tortatra.cms.dto
         [DataMember(Order = 2)]
         public string Callsign { get; set; }
 
-        [DataMember(Order = 4)]
+        [DataMember(Order = 3)]
         public double Latitude { get; set; }
 
-        [DataMember(Order = 5)]
+        [DataMember(Order = 4)]
         public double Longitude { get; set; }
 
         /// <summary>

@@ -13,6 +13,9 @@ public class DtoContractTests
 
     private static T RoundTrip<T>(T value) => JsonSerializer.DeserializeFromString<T>(JsonSerializer.SerializeToString(value));
 
+    // Protocol Buffers takes each DataMember Order as the member's field number.
+    private static T ProtoRoundTrip<T>(T value) => ProtoBuf.Serializer.DeepClone(value);
+
     private static void AssertRoutes<T>(params string[] expected) =>
         Assert.Equal(expected.Order(), typeof(T).GetCustomAttributes<RouteAttribute>().Select(r => r.Verbs == null ? r.Path : $"{r.Verbs} {r.Path}").Order());
 
@@ -40,6 +43,8 @@ public class DtoContractTests
 
         var settings = RoundTrip(new AccountSettingsGetResponse { Callsign = "AB1CD", LastAccess = When, AlternateEmail = "a@b.c", LockedOut = true, Tactical = true, MaxMessageSize = 5000 });
         Assert.Equal(("AB1CD", When, "a@b.c", true, true, 5000, ServerName), (settings.Callsign, settings.LastAccess, settings.AlternateEmail, settings.LockedOut, settings.Tactical, settings.MaxMessageSize, settings.ServerName));
+        foreach (var response in new WebServiceResponse[] { new AccountTacticalAddResponse(), new AccountTacticalRemoveResponse(), new CallsignPropertiesSetResponse() })
+            ProtoBuf.Serializer.NonGeneric.Serialize(Stream.Null, response);
     }
 
     [Fact]
@@ -130,6 +135,7 @@ public class DtoContractTests
         response.ParamList.Add(new ParamRecord { Timestamp = When, Callsign = "AB1CD", Param = "Hub", Value = "yes" });
         var param = Assert.Single(RoundTrip(response).ParamList);
         Assert.Equal((When, "AB1CD", "Hub", "yes"), (param.Timestamp, param.Callsign, param.Param, param.Value));
+        Assert.Equal("AB1CD", Assert.Single(ProtoRoundTrip(new HybridStationListResponse { HybirdList = { new HybirdRecord { Callsign = "AB1CD" } } }).HybirdList).Callsign);
     }
 
     [Fact]
@@ -178,6 +184,7 @@ public class DtoContractTests
         var message = Assert.Single(RoundTrip(response).Messages);
         Assert.Equal(("M1", "AB1CD", 200), (message.MessageId, message.Sender, message.Size));
         Assert.Equal(("M1", ServerName), (RoundTrip(new MessageGetResponse { MessageId = "M1" }).MessageId, RoundTrip(new MessageGetResponse()).ServerName));
+        Assert.Equal(("M1", "M2", true), (ProtoRoundTrip(new MessageGetResponse { MessageId = "M1" }).MessageId, ProtoRoundTrip(new MessageSendResponse { MessageId = "M2" }).MessageId, ProtoRoundTrip(new MessageExistsResponse { Exists = true }).Exists));
     }
 
     [Fact]
@@ -197,6 +204,8 @@ public class DtoContractTests
         var weather = RoundTrip(new WeatherReportAdd { WeatherReport = { Timestamp = When, Callsign = "AB1CD", Barometer = "1013" } }).WeatherReport;
         Assert.Equal((When, "AB1CD", "1013"), (weather.Timestamp, weather.Callsign, weather.Barometer));
         Assert.NotNull(RoundTrip(new WeatherReportAdd()).WeatherReport);
+        var proto = ProtoRoundTrip(new WeatherReportRecord { Latitude = -31.9, Longitude = 115.8, Barometer = "1013" });
+        Assert.Equal((-31.9, 115.8, "1013"), (proto.Latitude, proto.Longitude, proto.Barometer));
     }
 
     [Fact]
@@ -209,6 +218,8 @@ public class DtoContractTests
         Assert.Equal((-1, -1, "", "", 0), (fresh.Kilometers, fresh.Degrees, fresh.Application, fresh.IdTag, fresh.MessagesSent));
         var back = RoundTrip(new SessionRecordAdd { Timestamp = When, Client = "AB1CD", Mode = "Packet", Kilometers = 40, BytesSent = 1234 });
         Assert.Equal((When, "AB1CD", "Packet", 40, 1234), (back.Timestamp, back.Client, back.Mode, back.Kilometers, back.BytesSent));
+        var proto = ProtoRoundTrip(new SessionRecordAdd { Timestamp = When, LastCommand = "FF" });
+        Assert.Equal((When, "FF"), (proto.Timestamp, proto.LastCommand));
     }
 
     [Fact]
@@ -249,6 +260,9 @@ public class DtoContractTests
         Assert.Equal(("Perth", true), (cms.CmsName, cms.Online));
         var site = Assert.Single(RoundTrip(new CmsSitesGetResponse { CmsList = { new CmsSiteRecord { CmsName = "Perth", IpAddress = "10.0.0.1" } } }).CmsList);
         Assert.Equal(("Perth", "10.0.0.1"), (site.CmsName, site.IpAddress));
+        var activity = ProtoRoundTrip(new ActivitySummaryGetResponse { HfBytesReveived = 9, HfBytesSent = 7 });
+        Assert.Equal((9, 7), (activity.HfBytesReveived, activity.HfBytesSent));
+        Assert.Empty(ProtoRoundTrip(new ProgramVersionsLatestResponse()).ProgramVersionList);
     }
 
     [Fact]
